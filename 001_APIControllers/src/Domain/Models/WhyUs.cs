@@ -1,0 +1,16 @@
+namespace Domain.Models
+{
+    public class WhyUs : BaseEntity
+    {
+        public string? Title { get; set; }
+        public string? Description { get; set; }
+        public string? Question1 { get; set; }
+        public string? Answer1 { get; set; }
+        public string? Question2 { get; set; }
+        public string? Answer2 { get; set; }
+        public string? Question3 { get; set; }
+        public string? Answer3 { get; set; }
+        public string? YoutubeLink { get; set; }
+        public string? ImageUrl { get; set; }
+    }
+}

@@ -1,0 +1,69 @@
+using System.Net;
+using System.Net.Http.Json;
+using System.Text.Json;
+
+namespace Tests
+{
+    public class WhyUsTests
+    {
+        [Fact]
+        public async Task WhyUsIsCreatedListedUpdatedAndDeleted()
+        {
+            using var api = new ApiFactory();
+            var client = api.CreateClient();
+
+            var created = await client.PostAsync("/api/WhyUs", ApiFactory.Form(ApiFactory.Png,
+                ("title", "Kalite"), ("description", "Uzun açıklama"), ("question1", "Neden?"), ("answer1", "Çünkü")));
+            Assert.Equal(HttpStatusCode.Created, created.StatusCode);
+            Assert.NotNull(created.Headers.Location);
+            var entry = await created.Content.ReadFromJsonAsync<JsonElement>();
+            Assert.Equal(Convert.ToBase64String(ApiFactory.Png), entry.GetProperty("imageUrl").GetString());
+            var id = entry.GetProperty("id").GetString();
+
+            var updated = await client.PutAsync($"/api/whyus/{id}", ApiFactory.Form(null, ("title", "Güven")));
+            var after = await updated.Content.ReadFromJsonAsync<JsonElement>();
+            Assert.Equal("Güven", after.GetProperty("title").GetString());
+            Assert.Equal("Uzun açıklama", after.GetProperty("description").GetString());
+            Assert.Equal("Çünkü", after.GetProperty("answer1").GetString());
+            Assert.Equal(entry.GetProperty("imageUrl").GetString(), after.GetProperty("imageUrl").GetString());
+            Assert.True(after.GetProperty("updatedTime").GetDateTime() > entry.GetProperty("updatedTime").GetDateTime());
+
+            var list = await client.GetFromJsonAsync<JsonElement[]>("/api/WhyUs");
+            Assert.Equal("Güven", Assert.Single(list!).GetProperty("title").GetString());
+
+            Assert.Equal(HttpStatusCode.NoContent, (await client.DeleteAsync($"/api/WhyUs/{id}")).StatusCode);
+            Assert.Empty((await client.GetFromJsonAsync<JsonElement[]>("/api/WhyUs"))!);
+        }
+
+        [Fact]
+        public async Task AFormWithEmptyFieldsIsTakenAndKeepsTheStoredValues()
+        {
+            using var api = new ApiFactory();
+            var client = api.CreateClient();
+
+            var created = await client.PostAsync("/api/WhyUs", ApiFactory.Form(null, ("title", "Kalite"), ("youtubeLink", "https://y/1")));
+            Assert.Equal(HttpStatusCode.Created, created.StatusCode);
+            var id = (await created.Content.ReadFromJsonAsync<JsonElement>()).GetProperty("id").GetString();
+
+            var updated = await client.PutAsync($"/api/WhyUs/{id}", ApiFactory.Form(ApiFactory.Png.Reverse().ToArray(),
+                ("title", ""), ("youtubeLink", ""), ("question1", "Yeni soru")));
+            var after = await updated.Content.ReadFromJsonAsync<JsonElement>();
+            Assert.Equal("Kalite", after.GetProperty("title").GetString());
+            Assert.Equal("https://y/1", after.GetProperty("youtubeLink").GetString());
+            Assert.Equal("Yeni soru", after.GetProperty("question1").GetString());
+            Assert.Equal(Convert.ToBase64String(ApiFactory.Png.Reverse().ToArray()), after.GetProperty("imageUrl").GetString());
+        }
+
+        [Fact]
+        public async Task AnUnknownIdAnswersNotFound()
+        {
+            using var api = new ApiFactory();
+            var client = api.CreateClient();
+            var unknown = Guid.NewGuid();
+
+            Assert.Equal(HttpStatusCode.NotFound, (await client.GetAsync($"/api/WhyUs/{unknown}")).StatusCode);
+            Assert.Equal(HttpStatusCode.NotFound, (await client.PutAsync($"/api/WhyUs/{unknown}", ApiFactory.Form(null, ("title", "x")))).StatusCode);
+            Assert.Equal(HttpStatusCode.NotFound, (await client.DeleteAsync($"/api/WhyUs/{unknown}")).StatusCode);
+        }
+    }
+}

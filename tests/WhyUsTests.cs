@@ -65,5 +65,32 @@ namespace Tests
             Assert.Equal(HttpStatusCode.NotFound, (await client.PutAsync($"/api/WhyUs/{unknown}", ApiFactory.Form(null, ("title", "x")))).StatusCode);
             Assert.Equal(HttpStatusCode.NotFound, (await client.DeleteAsync($"/api/WhyUs/{unknown}")).StatusCode);
         }
+
+        [Fact]
+        public async Task TheAdminPageListsTheEntriesAndShowsAnEditOnReload()
+        {
+            using var api = new ApiFactory();
+            using var site = new SiteFactory(api);
+            var client = api.CreateClient();
+            var page = site.CreateClient();
+            Assert.Matches(@"<tbody>\s*</tbody>", await page.GetStringAsync("/Admin/WhyUs"));
+
+            var longText = new string('a', 75);
+            await client.PostAsync("/api/WhyUs", ApiFactory.Form(ApiFactory.Png, ("title", "Quality"), ("description", "Short")));
+            var created = await client.PostAsync("/api/WhyUs", ApiFactory.Form(null, ("title", "Speed"), ("description", longText)));
+            var id = (await created.Content.ReadFromJsonAsync<JsonElement>()).GetProperty("id").GetString();
+            await client.PutAsync($"/api/whyus/{id}", ApiFactory.Form(null, ("title", "Agility"), ("youtubeLink", "https://y/2"),
+                ("question1", "Q1"), ("question2", ""), ("question3", ""), ("answer1", "A1"), ("answer2", ""), ("answer3", ""), ("description", longText)));
+
+            var html = await page.GetStringAsync("/Admin/WhyUs");
+            Assert.Contains($"src=\"data:image/jpeg;base64,{Convert.ToBase64String(ApiFactory.Png)}\"", html);
+            Assert.Contains(">Quality</td>", html);
+            Assert.Contains("> Short</td>", html);
+            Assert.Contains($"> {new string('a', 60)} ...</td>", html);
+            Assert.Matches(@">\d\d/\d\d/\d{4} \d\d:\d\d</td>", html);
+            Assert.Contains($"data-id=\"{id}\" data-title=\"Agility\"", html);
+            Assert.Contains("data-answer1=\"A1\" data-question1=\"Q1\"", html);
+            Assert.Contains($"data-description=\"{longText}\" data-youtubeLink=\"https://y/2\"", html);
+        }
     }
 }

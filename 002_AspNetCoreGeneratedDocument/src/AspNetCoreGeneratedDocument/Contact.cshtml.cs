@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Admin_Contact), @"mvc.1.0.view", @"/Views/Admin/Contact.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument
@@ -18,10 +19,6 @@ using Microsoft.AspNetCore.Http;
 #nullable disable
 #nullable restore
 #line (1,1)-(4,3) "D:\IXTEDOR SLİDER ESKİ DENEME\Web\Web\Views\_ViewImports.cshtml"
-using Core;
-
-using Database;
-
 using Web.Models;
 
 #line default

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Admin_Slider), @"mvc.1.0.view", @"/Views/Admin/Slider.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Admin_Team), @"mvc.1.0.view", @"/Views/Admin/Team.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument

@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCoreGeneratedDocument.Views_Admin_WhyUs), @"mvc.1.0.view", @"/Views/Admin/WhyUs.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCoreGeneratedDocument

@@ -1,3 +1,5 @@
+using System.Net.Http.Json;
+using System.Text.Json;
 using API.Controllers;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
@@ -29,6 +31,14 @@ namespace Tests
                 form.Add(new ByteArrayContent(file), "file", "upload.bin");
             }
             return form;
+        }
+
+        /// <summary>Posts a form to a collection and answers the new entry's id.</summary>
+        public static async Task<string> PostAsync(HttpClient client, string path, byte[]? file, params (string Name, string Value)[] fields)
+        {
+            var response = await client.PostAsync(path, Form(file, fields));
+            response.EnsureSuccessStatusCode();
+            return (await response.Content.ReadFromJsonAsync<JsonElement>()).GetProperty("id").GetString()!;
         }
     }
 }

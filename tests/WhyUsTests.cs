@@ -41,9 +41,7 @@ namespace Tests
             using var api = new ApiFactory();
             var client = api.CreateClient();
 
-            var created = await client.PostAsync("/api/WhyUs", ApiFactory.Form(null, ("title", "Kalite"), ("youtubeLink", "https://y/1")));
-            Assert.Equal(HttpStatusCode.Created, created.StatusCode);
-            var id = (await created.Content.ReadFromJsonAsync<JsonElement>()).GetProperty("id").GetString();
+            var id = await ApiFactory.PostAsync(client, "/api/WhyUs", null, ("title", "Kalite"), ("youtubeLink", "https://y/1"));
 
             var updated = await client.PutAsync($"/api/WhyUs/{id}", ApiFactory.Form(ApiFactory.Png.Reverse().ToArray(),
                 ("title", ""), ("youtubeLink", ""), ("question1", "Yeni soru")));
@@ -76,9 +74,8 @@ namespace Tests
             Assert.Matches(@"<tbody>\s*</tbody>", await page.GetStringAsync("/Admin/WhyUs"));
 
             var longText = new string('a', 75);
-            await client.PostAsync("/api/WhyUs", ApiFactory.Form(ApiFactory.Png, ("title", "Quality"), ("description", "Short")));
-            var created = await client.PostAsync("/api/WhyUs", ApiFactory.Form(null, ("title", "Speed"), ("description", longText)));
-            var id = (await created.Content.ReadFromJsonAsync<JsonElement>()).GetProperty("id").GetString();
+            await ApiFactory.PostAsync(client, "/api/WhyUs", ApiFactory.Png, ("title", "Quality"), ("description", "Short"));
+            var id = await ApiFactory.PostAsync(client, "/api/WhyUs", null, ("title", "Speed"), ("description", longText));
             await client.PutAsync($"/api/whyus/{id}", ApiFactory.Form(null, ("title", "Agility"), ("youtubeLink", "https://y/2"),
                 ("question1", "Q1"), ("question2", ""), ("question3", ""), ("answer1", "A1"), ("answer2", ""), ("answer3", ""), ("description", longText)));
 

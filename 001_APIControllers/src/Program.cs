@@ -8,6 +8,9 @@ builder.Services.AddControllers();
 builder.Services.AddDbContext<AppDbContext>(options =>
     options.UseSqlite(builder.Configuration.GetConnectionString("Default")));
 builder.Services.AddScoped<WhyUsService>();
+builder.Services.AddScoped<SliderService>();
+builder.Services.AddScoped<TeamService>();
+builder.Services.AddScoped<ReferenceService>();
 builder.Services.AddCors(options =>
     options.AddDefaultPolicy(policy => policy.AllowAnyOrigin().AllowAnyHeader().AllowAnyMethod()));
 

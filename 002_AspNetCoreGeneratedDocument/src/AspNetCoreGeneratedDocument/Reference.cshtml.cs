@@ -355,8 +355,6 @@ document.getElementById(""saveButton"").addEventListener(""click"", function () 
                 }).then(() => {
                     // Popup'ı kapat ve formu sıfırla
                     document.getElementById(""popup"").classList.remove(""active"");
-                    document.getElementById(""title"").value = """";
-                    myEditor2.setData(""""); // CKEditor içeriğini sıfırla
                     document.getElementById(""linkUrl"").value = """";
                     Dropzone.forElement(""#dpz-photos"").removeAllFiles();
                     AddLogoFiles = [];

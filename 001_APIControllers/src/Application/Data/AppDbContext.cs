@@ -10,5 +10,8 @@ namespace Application.Data
         }
 
         public DbSet<WhyUs> WhyUs => Set<WhyUs>();
+        public DbSet<Slider> Sliders => Set<Slider>();
+        public DbSet<Team> Teams => Set<Team>();
+        public DbSet<Reference> References => Set<Reference>();
     }
 }

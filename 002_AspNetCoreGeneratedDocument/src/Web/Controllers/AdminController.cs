@@ -17,6 +17,21 @@ namespace Web.Controllers
             return View(await _client.GetFromJsonAsync<List<WhyUsModel>>("api/whyus"));
         }
 
+        public async Task<IActionResult> Slider()
+        {
+            return View(await _client.GetFromJsonAsync<List<SliderModel>>("api/slider"));
+        }
+
+        public async Task<IActionResult> Team()
+        {
+            return View(await _client.GetFromJsonAsync<List<TeamModel>>("api/Team"));
+        }
+
+        public async Task<IActionResult> Reference()
+        {
+            return View(await _client.GetFromJsonAsync<List<ReferenceModel>>("api/Reference"));
+        }
+
         public IActionResult SocialMedia()
         {
             return View();

@@ -1,0 +1,14 @@
+namespace Domain.Models
+{
+    public class Team : BaseEntity
+    {
+        public string? Name { get; set; }
+        public string? Role { get; set; }
+        public string? Description { get; set; }
+        public string? FacebookLink { get; set; }
+        public string? XLink { get; set; }
+        public string? InstagramLink { get; set; }
+        public string? LinkedinLink { get; set; }
+        public string? ImageUrl { get; set; }
+    }
+}

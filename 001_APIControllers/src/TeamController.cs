@@ -1,0 +1,117 @@
+using Domain.Models;
+using Application.Services;
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+
+namespace API.Controllers
+{
+    [Route("api/[controller]")]
+    [ApiController]
+    public class TeamController : ControllerBase
+    {
+        private readonly TeamService _TeamService;
+
+        public TeamController(TeamService TeamService)
+        {
+            _TeamService = TeamService;
+        }
+
+        [HttpPost]
+        public async Task<IActionResult> Create([FromForm] Team Team, [FromForm] IFormFile? file)
+        {
+            if (file != null && file.Length > 0)
+            {
+                Team.ImageUrl = await ConvertFileToBase64(file);
+            }
+            var createdTeam = await _TeamService.CreateAsync(Team);
+            return CreatedAtAction(nameof(GetById), new { id = createdTeam.Id }, createdTeam);
+        }
+
+        [HttpGet]
+        public async Task<IActionResult> GetAll()
+        {
+            var Teams = await _TeamService.GetAllAsync();
+            return Ok(Teams);
+        }
+
+        [HttpGet("{id}")]
+        public async Task<IActionResult> GetById(Guid id)
+        {
+            var Team = await _TeamService.GetByIdAsync(id);
+            if (Team == null)
+            {
+                return NotFound();
+            }
+            return Ok(Team);
+        }
+
+        [HttpPut("{id}")]
+        public async Task<IActionResult> Update(Guid id, [FromForm] Team Team, [FromForm] IFormFile? file)
+        {
+            var existingTeam = await _TeamService.GetByIdAsync(id);
+            if (existingTeam == null)
+            {
+                return NotFound();
+            }
+            if (file != null && file.Length > 0)
+            {
+                existingTeam.ImageUrl = await ConvertFileToBase64(file);
+            }
+            if (!string.IsNullOrEmpty(Team.Name))
+            {
+                existingTeam.Name = Team.Name;
+            }
+            if (!string.IsNullOrEmpty(Team.Role))
+            {
+                existingTeam.Role = Team.Role;
+            }
+            if (!string.IsNullOrEmpty(Team.Description))
+            {
+                existingTeam.Description = Team.Description;
+            }
+            if (!string.IsNullOrEmpty(Team.FacebookLink))
+            {
+                existingTeam.FacebookLink = Team.FacebookLink;
+            }
+            if (!string.IsNullOrEmpty(Team.XLink))
+            {
+                existingTeam.XLink = Team.XLink;
+            }
+            if (!string.IsNullOrEmpty(Team.InstagramLink))
+            {
+                existingTeam.InstagramLink = Team.InstagramLink;
+            }
+            if (!string.IsNullOrEmpty(Team.LinkedinLink))
+            {
+                existingTeam.LinkedinLink = Team.LinkedinLink;
+            }
+            if (Team.IsActive)
+            {
+                existingTeam.IsActive = Team.IsActive;
+            }
+            existingTeam.UpdatedTime = DateTime.UtcNow;
+            var updatedTeam = await _TeamService.UpdateAsync(existingTeam);
+            return Ok(updatedTeam);
+        }
+
+        [HttpDelete("{id}")]
+        public async Task<IActionResult> Delete(Guid id)
+        {
+            var deleted = await _TeamService.DeleteAsync(id);
+            if (!deleted)
+            {
+                return NotFound();
+            }
+            return NoContent();
+        }
+
+        private async Task<string> ConvertFileToBase64(IFormFile file)
+        {
+            using var memoryStream = new MemoryStream();
+            await file.CopyToAsync(memoryStream);
+            byte[] fileBytes = memoryStream.ToArray();
+            return Convert.ToBase64String(fileBytes);
+        }
+    }
+
+}

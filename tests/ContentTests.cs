@@ -2,7 +2,7 @@ using System.Net;
 
 namespace Tests
 {
-    /// <summary>Sliders, team members and references: added, edited and deleted as the admin pages' scripts send it.</summary>
+    /// <summary>Sliders, team members and references as the admin pages' scripts send them; unknown ids in every collection.</summary>
     public class ContentTests
     {
         [Fact]
@@ -74,6 +74,8 @@ namespace Tests
         [InlineData("/api/slider")]
         [InlineData("/api/Team")]
         [InlineData("/api/Reference")]
+        [InlineData("/api/Contact")]
+        [InlineData("/api/ContactForm")]
         public async Task AnUnknownIdAnswersNotFound(string collection)
         {
             using var api = new ApiFactory();

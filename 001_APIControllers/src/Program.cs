@@ -11,6 +11,8 @@ builder.Services.AddScoped<WhyUsService>();
 builder.Services.AddScoped<SliderService>();
 builder.Services.AddScoped<TeamService>();
 builder.Services.AddScoped<ReferenceService>();
+builder.Services.AddScoped<ContactService>();
+builder.Services.AddScoped<ContactFormService>();
 builder.Services.AddCors(options =>
     options.AddDefaultPolicy(policy => policy.AllowAnyOrigin().AllowAnyHeader().AllowAnyMethod()));
 

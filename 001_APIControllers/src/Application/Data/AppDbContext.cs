@@ -13,5 +13,7 @@ namespace Application.Data
         public DbSet<Slider> Sliders => Set<Slider>();
         public DbSet<Team> Teams => Set<Team>();
         public DbSet<Reference> References => Set<Reference>();
+        public DbSet<Contact> Contacts => Set<Contact>();
+        public DbSet<ContactForm> ContactForms => Set<ContactForm>();
     }
 }

@@ -32,6 +32,11 @@ namespace Web.Controllers
             return View(await _client.GetFromJsonAsync<List<ReferenceModel>>("api/Reference"));
         }
 
+        public async Task<IActionResult> Contact()
+        {
+            return View(await _client.GetFromJsonAsync<List<ContactModel>>("api/Contact"));
+        }
+
         public IActionResult SocialMedia()
         {
             return View();

@@ -6,44 +6,23 @@ namespace API.Controllers
 {
     [Route("api/[controller]")]
     [ApiController]
-    public class ContactController : ControllerBase
+    public class ContactController : EntityController<Contact>
     {
-        private readonly ContactService _ContactService;
-
-        public ContactController(ContactService ContactService)
+        public ContactController(ContactService ContactService) : base(ContactService)
         {
-            _ContactService = ContactService;
         }
 
         [HttpPost]
         public async Task<IActionResult> Create([FromForm] Contact Contact)
         {
-            var createdContact = await _ContactService.CreateAsync(Contact);
+            var createdContact = await Service.CreateAsync(Contact);
             return CreatedAtAction(nameof(GetById), new { id = createdContact.Id }, createdContact);
-        }
-
-        [HttpGet]
-        public async Task<IActionResult> GetAll()
-        {
-            var Contacts = await _ContactService.GetAllAsync();
-            return Ok(Contacts);
-        }
-
-        [HttpGet("{id}")]
-        public async Task<IActionResult> GetById(Guid id)
-        {
-            var Contact = await _ContactService.GetByIdAsync(id);
-            if (Contact == null)
-            {
-                return NotFound();
-            }
-            return Ok(Contact);
         }
 
         [HttpPut("{id}")]
         public async Task<IActionResult> Update(Guid id, [FromForm] Contact Contact)
         {
-            var existingContact = await _ContactService.GetByIdAsync(id);
+            var existingContact = await Service.GetByIdAsync(id);
             if (existingContact == null)
             {
                 return NotFound();
@@ -77,19 +56,8 @@ namespace API.Controllers
                 existingContact.IsActive = Contact.IsActive;
             }
             existingContact.UpdatedTime = DateTime.UtcNow;
-            var updatedContact = await _ContactService.UpdateAsync(existingContact);
+            var updatedContact = await Service.UpdateAsync(existingContact);
             return Ok(updatedContact);
-        }
-
-        [HttpDelete("{id}")]
-        public async Task<IActionResult> Delete(Guid id)
-        {
-            var deleted = await _ContactService.DeleteAsync(id);
-            if (!deleted)
-            {
-                return NotFound();
-            }
-            return NoContent();
         }
     }
 

@@ -7,13 +7,10 @@ namespace API.Controllers
 {
     [Route("api/[controller]")]
     [ApiController]
-    public class ContactFormController : ControllerBase
+    public class ContactFormController : EntityController<ContactForm>
     {
-        private readonly ContactFormService _ContactFormService;
-
-        public ContactFormController(ContactFormService ContactFormService)
+        public ContactFormController(ContactFormService ContactFormService) : base(ContactFormService)
         {
-            _ContactFormService = ContactFormService;
         }
 
         [HttpPost]
@@ -23,32 +20,14 @@ namespace API.Controllers
             {
                 ContactForm.FileUrl = await ConvertFileToBase64(file);
             }
-            var createdContactForm = await _ContactFormService.CreateAsync(ContactForm);
+            var createdContactForm = await Service.CreateAsync(ContactForm);
             return CreatedAtAction(nameof(GetById), new { id = createdContactForm.Id }, createdContactForm);
-        }
-
-        [HttpGet]
-        public async Task<IActionResult> GetAll()
-        {
-            var ContactForms = await _ContactFormService.GetAllAsync();
-            return Ok(ContactForms);
-        }
-
-        [HttpGet("{id}")]
-        public async Task<IActionResult> GetById(Guid id)
-        {
-            var ContactForm = await _ContactFormService.GetByIdAsync(id);
-            if (ContactForm == null)
-            {
-                return NotFound();
-            }
-            return Ok(ContactForm);
         }
 
         [HttpPut("{id}")]
         public async Task<IActionResult> Update(Guid id, [FromForm] ContactForm ContactForm, [FromForm] IFormFile? file)
         {
-            var existingContactForm = await _ContactFormService.GetByIdAsync(id);
+            var existingContactForm = await Service.GetByIdAsync(id);
             if (existingContactForm == null)
             {
                 return NotFound();
@@ -82,27 +61,8 @@ namespace API.Controllers
                 existingContactForm.IsActive = ContactForm.IsActive;
             }
             existingContactForm.UpdatedTime = DateTime.UtcNow;
-            var updatedContactForm = await _ContactFormService.UpdateAsync(existingContactForm);
+            var updatedContactForm = await Service.UpdateAsync(existingContactForm);
             return Ok(updatedContactForm);
-        }
-
-        [HttpDelete("{id}")]
-        public async Task<IActionResult> Delete(Guid id)
-        {
-            var deleted = await _ContactFormService.DeleteAsync(id);
-            if (!deleted)
-            {
-                return NotFound();
-            }
-            return NoContent();
-        }
-
-        private async Task<string> ConvertFileToBase64(IFormFile file)
-        {
-            using var memoryStream = new MemoryStream();
-            await file.CopyToAsync(memoryStream);
-            byte[] fileBytes = memoryStream.ToArray();
-            return Convert.ToBase64String(fileBytes);
         }
     }
 

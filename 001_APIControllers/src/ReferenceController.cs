@@ -7,13 +7,10 @@ namespace API.Controllers
 {
     [Route("api/[controller]")]
     [ApiController]
-    public class ReferenceController : ControllerBase
+    public class ReferenceController : EntityController<Reference>
     {
-        private readonly ReferenceService _ReferenceService;
-
-        public ReferenceController(ReferenceService ReferenceService)
+        public ReferenceController(ReferenceService ReferenceService) : base(ReferenceService)
         {
-            _ReferenceService = ReferenceService;
         }
 
         [HttpPost]
@@ -23,32 +20,14 @@ namespace API.Controllers
             {
                 Reference.ImageUrl = await ConvertFileToBase64(file);
             }
-            var createdReference = await _ReferenceService.CreateAsync(Reference);
+            var createdReference = await Service.CreateAsync(Reference);
             return CreatedAtAction(nameof(GetById), new { id = createdReference.Id }, createdReference);
-        }
-
-        [HttpGet]
-        public async Task<IActionResult> GetAll()
-        {
-            var References = await _ReferenceService.GetAllAsync();
-            return Ok(References);
-        }
-
-        [HttpGet("{id}")]
-        public async Task<IActionResult> GetById(Guid id)
-        {
-            var Reference = await _ReferenceService.GetByIdAsync(id);
-            if (Reference == null)
-            {
-                return NotFound();
-            }
-            return Ok(Reference);
         }
 
         [HttpPut("{id}")]
         public async Task<IActionResult> Update(Guid id, [FromForm] Reference Reference, [FromForm] IFormFile? file)
         {
-            var existingReference = await _ReferenceService.GetByIdAsync(id);
+            var existingReference = await Service.GetByIdAsync(id);
             if (existingReference == null)
             {
                 return NotFound();
@@ -66,27 +45,8 @@ namespace API.Controllers
                 existingReference.IsActive = Reference.IsActive;
             }
             existingReference.UpdatedTime = DateTime.UtcNow;
-            var updatedReference = await _ReferenceService.UpdateAsync(existingReference);
+            var updatedReference = await Service.UpdateAsync(existingReference);
             return Ok(updatedReference);
-        }
-
-        [HttpDelete("{id}")]
-        public async Task<IActionResult> Delete(Guid id)
-        {
-            var deleted = await _ReferenceService.DeleteAsync(id);
-            if (!deleted)
-            {
-                return NotFound();
-            }
-            return NoContent();
-        }
-
-        private async Task<string> ConvertFileToBase64(IFormFile file)
-        {
-            using var memoryStream = new MemoryStream();
-            await file.CopyToAsync(memoryStream);
-            byte[] fileBytes = memoryStream.ToArray();
-            return Convert.ToBase64String(fileBytes);
         }
     }
 

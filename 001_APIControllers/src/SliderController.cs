@@ -7,13 +7,10 @@ namespace API.Controllers
 {
     [Route("api/[controller]")]
     [ApiController]
-    public class SliderController : ControllerBase
+    public class SliderController : EntityController<Slider>
     {
-        private readonly SliderService _SliderService;
-
-        public SliderController(SliderService SliderService)
+        public SliderController(SliderService SliderService) : base(SliderService)
         {
-            _SliderService = SliderService;
         }
 
         [HttpPost]
@@ -23,32 +20,14 @@ namespace API.Controllers
             {
                 Slider.ImageUrl = await ConvertFileToBase64(file);
             }
-            var createdSlider = await _SliderService.CreateAsync(Slider);
+            var createdSlider = await Service.CreateAsync(Slider);
             return CreatedAtAction(nameof(GetById), new { id = createdSlider.Id }, createdSlider);
-        }
-
-        [HttpGet]
-        public async Task<IActionResult> GetAll()
-        {
-            var Sliders = await _SliderService.GetAllAsync();
-            return Ok(Sliders);
-        }
-
-        [HttpGet("{id}")]
-        public async Task<IActionResult> GetById(Guid id)
-        {
-            var Slider = await _SliderService.GetByIdAsync(id);
-            if (Slider == null)
-            {
-                return NotFound();
-            }
-            return Ok(Slider);
         }
 
         [HttpPut("{id}")]
         public async Task<IActionResult> Update(Guid id, [FromForm] Slider Slider, [FromForm] IFormFile? file)
         {
-            var existingSlider = await _SliderService.GetByIdAsync(id);
+            var existingSlider = await Service.GetByIdAsync(id);
             if (existingSlider == null)
             {
                 return NotFound();
@@ -74,27 +53,8 @@ namespace API.Controllers
                 existingSlider.IsActive = Slider.IsActive;
             }
             existingSlider.UpdatedTime = DateTime.UtcNow;
-            var updatedSlider = await _SliderService.UpdateAsync(existingSlider);
+            var updatedSlider = await Service.UpdateAsync(existingSlider);
             return Ok(updatedSlider);
-        }
-
-        [HttpDelete("{id}")]
-        public async Task<IActionResult> Delete(Guid id)
-        {
-            var deleted = await _SliderService.DeleteAsync(id);
-            if (!deleted)
-            {
-                return NotFound();
-            }
-            return NoContent();
-        }
-
-        private async Task<string> ConvertFileToBase64(IFormFile file)
-        {
-            using var memoryStream = new MemoryStream();
-            await file.CopyToAsync(memoryStream);
-            byte[] fileBytes = memoryStream.ToArray();
-            return Convert.ToBase64String(fileBytes);
         }
     }
 

@@ -7,13 +7,10 @@ namespace API.Controllers
 {
     [Route("api/[controller]")]
     [ApiController]
-    public class TeamController : ControllerBase
+    public class TeamController : EntityController<Team>
     {
-        private readonly TeamService _TeamService;
-
-        public TeamController(TeamService TeamService)
+        public TeamController(TeamService TeamService) : base(TeamService)
         {
-            _TeamService = TeamService;
         }
 
         [HttpPost]
@@ -23,32 +20,14 @@ namespace API.Controllers
             {
                 Team.ImageUrl = await ConvertFileToBase64(file);
             }
-            var createdTeam = await _TeamService.CreateAsync(Team);
+            var createdTeam = await Service.CreateAsync(Team);
             return CreatedAtAction(nameof(GetById), new { id = createdTeam.Id }, createdTeam);
-        }
-
-        [HttpGet]
-        public async Task<IActionResult> GetAll()
-        {
-            var Teams = await _TeamService.GetAllAsync();
-            return Ok(Teams);
-        }
-
-        [HttpGet("{id}")]
-        public async Task<IActionResult> GetById(Guid id)
-        {
-            var Team = await _TeamService.GetByIdAsync(id);
-            if (Team == null)
-            {
-                return NotFound();
-            }
-            return Ok(Team);
         }
 
         [HttpPut("{id}")]
         public async Task<IActionResult> Update(Guid id, [FromForm] Team Team, [FromForm] IFormFile? file)
         {
-            var existingTeam = await _TeamService.GetByIdAsync(id);
+            var existingTeam = await Service.GetByIdAsync(id);
             if (existingTeam == null)
             {
                 return NotFound();
@@ -90,27 +69,8 @@ namespace API.Controllers
                 existingTeam.IsActive = Team.IsActive;
             }
             existingTeam.UpdatedTime = DateTime.UtcNow;
-            var updatedTeam = await _TeamService.UpdateAsync(existingTeam);
+            var updatedTeam = await Service.UpdateAsync(existingTeam);
             return Ok(updatedTeam);
-        }
-
-        [HttpDelete("{id}")]
-        public async Task<IActionResult> Delete(Guid id)
-        {
-            var deleted = await _TeamService.DeleteAsync(id);
-            if (!deleted)
-            {
-                return NotFound();
-            }
-            return NoContent();
-        }
-
-        private async Task<string> ConvertFileToBase64(IFormFile file)
-        {
-            using var memoryStream = new MemoryStream();
-            await file.CopyToAsync(memoryStream);
-            byte[] fileBytes = memoryStream.ToArray();
-            return Convert.ToBase64String(fileBytes);
         }
     }
 

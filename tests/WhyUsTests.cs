@@ -43,13 +43,14 @@ namespace Tests
 
             var id = await ApiFactory.PostAsync(client, "/api/WhyUs", null, ("title", "Kalite"), ("youtubeLink", "https://y/1"));
 
-            var updated = await client.PutAsync($"/api/WhyUs/{id}", ApiFactory.Form(ApiFactory.Png.Reverse().ToArray(),
+            var newImage = ApiFactory.Png.Reverse().ToArray();
+            var updated = await client.PutAsync($"/api/WhyUs/{id}", ApiFactory.Form(newImage,
                 ("title", ""), ("youtubeLink", ""), ("question1", "Yeni soru")));
             var after = await updated.Content.ReadFromJsonAsync<JsonElement>();
             Assert.Equal("Kalite", after.GetProperty("title").GetString());
             Assert.Equal("https://y/1", after.GetProperty("youtubeLink").GetString());
             Assert.Equal("Yeni soru", after.GetProperty("question1").GetString());
-            Assert.Equal(Convert.ToBase64String(ApiFactory.Png.Reverse().ToArray()), after.GetProperty("imageUrl").GetString());
+            Assert.Equal(Convert.ToBase64String(newImage), after.GetProperty("imageUrl").GetString());
         }
 
         [Fact]

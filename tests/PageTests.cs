@@ -3,7 +3,7 @@ namespace Tests
     public class PageTests
     {
         [Theory]
-        [InlineData("/", "<h1>IXTEDOR Yönetim Paneli</h1>")]
+        [InlineData("/", "<h1>Yönetim Paneli</h1>")]
         [InlineData("/Admin/SocialMedia", "SocialMedia</h1>")]
         public async Task APageRendersInsideTheLayout(string path, string heading)
         {

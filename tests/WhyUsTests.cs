@@ -41,7 +41,7 @@ namespace Tests
             using var api = new ApiFactory();
             var client = api.CreateClient();
 
-            var id = await ApiFactory.PostAsync(client, "/api/WhyUs", null, ("title", "Kalite"), ("youtubeLink", "https://y/1"));
+            var id = await ApiFactory.PostAsync(client, "/api/WhyUs", null, ("title", "Kalite"), ("youtubeLink", "https://y/1"), ("isActive", "true"));
 
             var newImage = ApiFactory.Png.Reverse().ToArray();
             var updated = await client.PutAsync($"/api/WhyUs/{id}", ApiFactory.Form(newImage,
@@ -51,6 +51,10 @@ namespace Tests
             Assert.Equal("https://y/1", after.GetProperty("youtubeLink").GetString());
             Assert.Equal("Yeni soru", after.GetProperty("question1").GetString());
             Assert.Equal(Convert.ToBase64String(newImage), after.GetProperty("imageUrl").GetString());
+            Assert.True(after.GetProperty("isActive").GetBoolean());
+
+            var deactivated = await client.PutAsync($"/api/WhyUs/{id}", ApiFactory.Form(null, ("isActive", "false")));
+            Assert.False((await deactivated.Content.ReadFromJsonAsync<JsonElement>()).GetProperty("isActive").GetBoolean());
         }
 
         [Fact]

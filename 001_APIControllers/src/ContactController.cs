@@ -51,7 +51,7 @@ namespace API.Controllers
             {
                 existingContact.KepAdress = Contact.KepAdress;
             }
-            if (Contact.IsActive)
+            if (Request.Form.ContainsKey(nameof(Contact.IsActive)))
             {
                 existingContact.IsActive = Contact.IsActive;
             }

@@ -56,7 +56,7 @@ namespace API.Controllers
             {
                 existingContactForm.Mail = ContactForm.Mail;
             }
-            if (ContactForm.IsActive)
+            if (Request.Form.ContainsKey(nameof(ContactForm.IsActive)))
             {
                 existingContactForm.IsActive = ContactForm.IsActive;
             }

@@ -40,7 +40,7 @@ namespace API.Controllers
             {
                 existingReference.LinkUrl = Reference.LinkUrl;
             }
-            if (Reference.IsActive)
+            if (Request.Form.ContainsKey(nameof(Reference.IsActive)))
             {
                 existingReference.IsActive = Reference.IsActive;
             }

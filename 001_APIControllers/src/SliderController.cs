@@ -48,7 +48,7 @@ namespace API.Controllers
             {
                 existingSlider.LinkUrl = Slider.LinkUrl;
             }
-            if (Slider.IsActive)
+            if (Request.Form.ContainsKey(nameof(Slider.IsActive)))
             {
                 existingSlider.IsActive = Slider.IsActive;
             }

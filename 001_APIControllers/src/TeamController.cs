@@ -64,7 +64,7 @@ namespace API.Controllers
             {
                 existingTeam.LinkedinLink = Team.LinkedinLink;
             }
-            if (Team.IsActive)
+            if (Request.Form.ContainsKey(nameof(Team.IsActive)))
             {
                 existingTeam.IsActive = Team.IsActive;
             }

@@ -97,7 +97,7 @@ namespace API.Controllers
             {
                 existingWhyUs.YoutubeLink = WhyUs.YoutubeLink;
             }
-            if (WhyUs.IsActive)
+            if (Request.Form.ContainsKey(nameof(WhyUs.IsActive)))
             {
                 existingWhyUs.IsActive = WhyUs.IsActive;
             }

@@ -24,6 +24,7 @@ namespace Tests
                 Assert.Contains(cell, html);
             }
             Assert.Contains($"data-id=\"{first}\" data-phone=\"999\" data-adress=\"Ankara\" data-email=\"new@b.c\" data-kepAdress=\"kep1\" data-mobilePhone=\"222\" data-fax=\"333\"", html);
+            Assert.DoesNotContain("//localhost:", html);
         }
 
         [Fact]

@@ -48,6 +48,7 @@ namespace Tests
                 Assert.Contains($">{cell}</td>", html);
             }
             Assert.DoesNotContain("Mehmet", html);
+            Assert.DoesNotContain("//localhost:", html);
         }
 
         [Fact]
@@ -68,6 +69,7 @@ namespace Tests
             Assert.Contains($"src=\"data:image/svg+xml;base64,{Convert.ToBase64String(newSvg).Replace("+", "&#x2B;")}\"", html);
             Assert.Contains(">https://r/1</td>", html);
             Assert.DoesNotContain("https://r/2", html);
+            Assert.DoesNotContain("myEditor2", html);
         }
 
         [Theory]

@@ -633,12 +633,12 @@ document.getElementById(""saveButton"").addEventListener(""click"", function () 
 
     // Eğer düzenleme yapılmışsa PUT isteği yapacağız
     const requestMethod = currentId ? ""PUT"" : ""POST"";
-    const url = currentId ? `http:");
+    const url = currentId ? `");
             // response.ok is true only for statuses 200–299. Any other status shows the error
             // dialog and leaves the pop-up open with its input. Network failures go to catch
             // instead. The reload runs only after the success dialog is dismissed, and a page
             // reload is the only thing that clears currentId.
-            WriteLiteral("//localhost:5090/api/Contact/${currentId}` : \"http://localhost:5090/api/Contact\";\r\n\r\n    // İstek gönder\r\n    fetch(url, {\r\n        method: requestMethod,\r\n        body: formData // FormData formatında gönder\r\n    })\r\n        .then((response) => {\r\n            if (response.ok) {\r\n                Swal.fire({\r\n                    icon: \"success\",\r\n                    title: \"Başarılı\",\r\n                    text: \"Başarıyla kaydedildi!\",\r\n                    confirmButtonText: \"Tamam\"\r\n                }).then(() => {\r\n                    // Popup'ı kapat ve formu sıfırla\r\n                    document.getElementById(\"popup\").classList.remove(\"active\");\r\n                    AddLogoFiles = [];\r\n                    window.location.reload();\r\n                });\r\n            } else {\r\n                Swal.f");
+            WriteLiteral("//${location.hostname}:5090/api/Contact/${currentId}` : `//${location.hostname}:5090/api/Contact`;\r\n\r\n    // İstek gönder\r\n    fetch(url, {\r\n        method: requestMethod,\r\n        body: formData // FormData formatında gönder\r\n    })\r\n        .then((response) => {\r\n            if (response.ok) {\r\n                Swal.fire({\r\n                    icon: \"success\",\r\n                    title: \"Başarılı\",\r\n                    text: \"Başarıyla kaydedildi!\",\r\n                    confirmButtonText: \"Tamam\"\r\n                }).then(() => {\r\n                    // Popup'ı kapat ve formu sıfırla\r\n                    document.getElementById(\"popup\").classList.remove(\"active\");\r\n                    AddLogoFiles = [];\r\n                    window.location.reload();\r\n                });\r\n            } else {\r\n                Swal.f");
             WriteLiteral(@"ire({
                     icon: ""error"",
                     title: ""Hata"",
@@ -677,7 +677,7 @@ document.querySelectorAll("".btn-danger"").forEach(button => {
             cancelButtonText: 'Hayır'
         }).then((result) => {
             if (result.isConfirmed) {
-                const deleteUrl = `http://localhost:5090/api/Contact/${id}`;
+                const deleteUrl = `//${location.hostname}:5090/api/Contact/${id}`;
                 
                 fetch(deleteUrl, {
                     method: ""DELETE""

@@ -264,6 +264,8 @@ let currentId = null; // Düzenleme işlemi için global bir değişken
 document.querySelector("".add"").addEventListener(""click"", function () {
     // Yeni ekleme için pop-up açılacak
     currentId = null; // Yeni ekleme olduğu için ID'yi sıfırla
+    document.querySelectorAll(""#popup input"").forEach(input => input.value = """");
+    Dropzone.forElement(""#dpz-photos"").removeAllFiles();
     document.getElementById(""popup"").classList.add(""active"");
 });
 
@@ -335,7 +337,7 @@ document.getElementById(""saveButton"").addEventListener(""click"", function () 
 
     // Eğer düzenleme yapılmışsa PUT isteği yapacağız
     const requestMethod = currentId ? ""PUT"" : ""POST"";
-    const url = currentId ? `http://localhost:5090/api/Reference/${currentId}` : ""http://localhost:5090/api/Reference"";
+    const url = currentId ? `//${location.hostname}:5090/api/Reference/${currentId}` : `//${location.hostname}:5090/api/Reference`;
 
     // İstek gönder
     fetch(url, {
@@ -401,7 +403,7 @@ document.querySelectorAll("".btn-danger"").forEach(button => {
             cancelButtonText: 'Hayır'
         }).then((result) => {
             if (result.isConfirmed) {
-                const deleteUrl = `http://localhost:5090/api/Reference/$");
+                const deleteUrl = `//${location.hostname}:5090/api/Reference/$");
             // The delete request is sent only when the confirm dialog resolves with isConfirmed;
             // cancel or dismiss sends nothing. The id comes from the button's data-id. After a
             // successful delete the page reloads, because the rows are rendered on the server and

@@ -391,10 +391,10 @@ WriteAttributeValue("", 1470, slider.ImageUrl, 1470, 14, false);
       'RealTimeCollaborativeTrackChanges',
       'RealTimeCollaborativeRevisionHistory',
     ");
-            // myEditor2 is an undeclared global that is assigned only once create() resolves, and
-            // the edit and save handlers both read it. The editor toolbar is moved into
-            // #toolbar-container, after its Açıklama text. The DataTable starts on document ready,
-            // after the inline handlers below have already bound to every row.
+            // myEditor2 is declared before create() and assigned only once it resolves; the edit,
+            // add and save handlers read it, and save sends an empty description until then. The
+            // editor toolbar is moved into #toolbar-container, after its Açıklama text. The DataTable
+            // starts on document ready, after the inline handlers below have already bound to every row.
             WriteLiteral(@"  'PresenceList',
       'Comments',
       'TrackChanges',
@@ -406,6 +406,7 @@ WriteAttributeValue("", 1470, slider.ImageUrl, 1470, 14, false);
     ]
   };
 
+  var myEditor2;
   CKEDITOR.ClassicEditor.create(document.getElementById(""description""), commonOptions)
     .then(editor => {
       const toolbarContainer = document.querySelector('#toolbar-container');
@@ -459,6 +460,9 @@ let currentId = null; // Düzenleme işlemi için global bir değişken
 document.querySelector("".add"").addEventListener(""click"", function () {
     // Yeni ekleme için pop-up açılacak
     currentId = null; // Yeni ekleme olduğu için ID'yi sıfırla
+    document.querySelectorAll(""#popup input"").forEach(input => input.value = """");
+    myEditor2?.setData("""");
+    Dropzone.forElement(""#dpz-photos"").removeAllFiles();
     document.getElementById(""popup"").classList.add(""active"");
 });
 
@@ -533,7 +537,7 @@ var myDropzoneProfile1 = new Dropzone('#dpz-photos', {
 
 document.getElementById(""saveButton"").addEventListener(""click"", function () {
     const formData = new FormData();
-    var description2 = myEditor2.getData();
+    var description2 = myEditor2 ? myEditor2.getData() : """";
     
     // Resmi FormData'ya ekle
     if (AddLogoFiles.length > 0) {
@@ -547,7 +551,7 @@ document.getElementById(""saveButton"").addEventListener(""click"", function () 
 
     // Eğer düzenleme yapılmışsa PUT isteği yapacağız
     const requestMethod = currentId ? ""PUT"" : ""POST"";
-    const url = currentId ? `http://localhost:5090/api/slider/${currentId}` : ""http://localhost:5090/api/slider"";
+    const url = currentId ? `//${location.hostname}:5090/api/slider/${currentId}` : `//${location.hostname}:5090/api/slider`;
 
     // İstek gönder
     fetch(url, {
@@ -569,7 +573,7 @@ document.getElementById(""saveButton"").addEventListener(""click"", function () 
                     // Popup'ı kapat ve formu sıfırla
                     document.getElementById(""popup"").classList.remove(""active"");
                     document.getElementById(""title"").value = """";
-                    myEditor2.setData(""""); // CKEditor içeriğini sıfırla
+                    myEditor2?.setData(""""); // CKEditor içeriğini sıfırla
                     document.getElementById(""linkUrl"").value = """";
                     Dropzone.forElement(""#dpz-photos"").removeAllFiles();
                     AddLogoFiles = [];
@@ -620,7 +624,7 @@ document.querySelectorAll("".btn-danger"").forEach(button => {
             // The .btn-danger selector binds delete to every element with that class that exists
             // when the script runs, so the class should not go on other controls. This uses the
             // same parse-time binding as edit, so rows on later pages keep the handler.
-            WriteLiteral(@"t deleteUrl = `http://localhost:5090/api/slider/${id}`;
+            WriteLiteral(@"t deleteUrl = `//${location.hostname}:5090/api/slider/${id}`;
                 
                 fetch(deleteUrl, {
                     method: ""DELETE""

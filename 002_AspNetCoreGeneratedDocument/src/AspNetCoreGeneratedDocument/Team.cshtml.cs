@@ -520,6 +520,7 @@ __Microsoft_AspNetCore_Mvc_TagHelpers_ScriptTagHelper.Src = (string)__tagHelperA
     ]
   };
 
+  var myEditor2;
   CKEDITOR.ClassicEditor.create(document.getElementById(""description""), commonOptions)
     .then(editor => {
       const toolbarContainer = document.querySelector('#toolbar-container');
@@ -569,6 +570,9 @@ let currentId = null; // Düzenleme işlemi için global bir değişken
 document.querySelector("".add"").addEventListener(""click"", function () {
     // Yeni ekleme için pop-up açılacak
     currentId = null; // Yeni ekleme olduğu için ID'yi sıfırla
+    document.querySelectorAll(""#popup input"").forEach(input => input.value = """");
+    myEditor2?.setData("""");
+    Dropzone.forElement(""#dpz-photos"").removeAllFiles();
     document.getElementById(""popup"").classList.add(""active"");
 });
 
@@ -639,7 +643,7 @@ var myDropzoneProfile1 = new Dropzone('#dpz-photos', {
 
 document.getElementById(""saveButton"").addEventListener(""click"", function () {
     const formData = new FormData();
-    var description2 = myEditor2.getData();
+    var description2 = myEditor2 ? myEditor2.getData() : """";
     
     // Resmi FormData'ya ekle
     if (AddLogoFiles.length > 0) {
@@ -657,7 +661,7 @@ document.getElementById(""saveButton"").addEventListener(""click"", function () 
     formData.append(""description"", description2);
     // Eğer düzenleme yapılmışsa PUT isteği yapacağız
     const requestMethod = currentId ? ""PUT"" : ""POST"";
-    const url = currentId ? `http://localhost:5090/api/Team/${currentId}` : ""http://localhost:5090/api/Team"";
+    const url = currentId ? `//${location.hostname}:5090/api/Team/${currentId}` : `//${location.hostname}:5090/api/Team`;
 
     // İstek gönder
     fetch(url, {
@@ -676,7 +680,7 @@ document.getElementById(""saveButton"").addEventListener(""click"", function () 
                     document.getElementById(""popup"").classList.remove(""active"");
               ");
             WriteLiteral(@"      document.getElementById(""name"").value = """";
-                    myEditor2.setData(""""); // CKEditor içeriğini sıfırla
+                    myEditor2?.setData(""""); // CKEditor içeriğini sıfırla
                     document.getElementById(""instagramLink"").value = """";
                     document.getElementById(""linkedinLink"").value = """";
                     document.getElementById(""xLink"").value = """";
@@ -726,7 +730,7 @@ document.querySelectorAll("".btn-danger"").forEach(button => {
             cancelButtonText: 'Hayır'
         }).then((result) => {
             if (result.isConfirmed) {
-                const deleteUrl = `http://localhost:5090/api/Team/${id}`;
+                const deleteUrl = `//${location.hostname}:5090/api/Team/${id}`;
                 
                 fetch(deleteUrl, {
                     method: ""DELETE""

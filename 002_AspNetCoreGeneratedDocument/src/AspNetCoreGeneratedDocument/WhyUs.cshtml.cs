@@ -250,8 +250,8 @@ WriteLiteral(@"
             Write(__tagHelperExecutionContext.Output);
             __tagHelperExecutionContext = __tagHelperScopeManager.End();
 // The CKEditor script is loaded ahead of the script that calls CKEDITOR.ClassicEditor.create.
-// myEditor2 is assigned without a declaration, so it becomes a page-wide global that the edit and
-// save handlers read. It is set only once the editor's creation promise resolves.
+// myEditor2 is declared page-wide for the edit and save handlers, and set only once the editor's
+// creation promise resolves; until then save sends an empty description.
 WriteLiteral(@"
 <script src=""https://cdn.ckeditor.com/ckeditor5/35.3.2/super-build/ckeditor.js""></script>
 
@@ -362,6 +362,7 @@ WriteLiteral(@"  'PresenceList',
     ]
   };
 
+  var myEditor2;
   CKEDITOR.ClassicEditor.create(document.getElementById(""description""), commonOptions)
     .then(editor => {
       const toolbarContainer = document.querySelector('#toolbar-container');
@@ -479,7 +480,7 @@ WriteLiteral(@"yükleyin</b> veya sürükleyip bırakın.<br>SVG, PNG, JPG ya da
 
 document.getElementById(""saveButton"").addEventListener(""click"", function () {
     const formData = new FormData();
-    var description2 = myEditor2.getData();
+    var description2 = myEditor2 ? myEditor2.getData() : """";
     
     // Resmi FormData'ya ekle
     if (AddLogoFiles.length > 0) {
@@ -505,7 +506,7 @@ WriteLiteral(@"le"", document.getElementById(""title"").value);
 
     // Eğer düzenleme yapılmışsa PUT isteği yapacağız
     const requestMethod = currentId ? ""PUT"" : ""POST"";
-    const url = currentId ? `http://localhost:5090/api/whyus/${currentId}` : ""http://localhost:5090/api/whyus"";
+    const url = currentId ? `//${location.hostname}:5090/api/whyus/${currentId}` : `//${location.hostname}:5090/api/whyus`;
 
     // İstek gönder
     fetch(url, {
@@ -527,7 +528,7 @@ WriteLiteral(@"onse) => {
                     // Popup'ı kapat ve formu sıfırla
                     document.getElementById(""popup"").classList.remove(""active"");
                     document.getElementById(""title"").value = """";
-                    myEditor2.setData(""""); // CKEditor içeriğini sıfırla
+                    myEditor2?.setData(""""); // CKEditor içeriğini sıfırla
                     Dropzone.forElement(""#dpz-photos"").removeAllFiles();
                     AddLogoFiles = [];
                     window.location.reload();
@@ -571,7 +572,7 @@ document.querySelectorAll("".btn-danger"").forEach(button => {
             cancelButtonText: 'Hayır'
         }).then((result) => {
             if (result.isConfirmed) {
-                const deleteUrl = `http://localhost:5090/api/whyus/${id}`;
+                const deleteUrl = `//${location.hostname}:5090/api/whyus/${id}`;
              ");
 WriteLiteral(@"   
                 fetch(deleteUrl, {

@@ -1,7 +1,7 @@
 var builder = WebApplication.CreateBuilder(args);
 
 builder.Services.AddControllersWithViews();
-builder.Services.AddRazorPages(options => options.RootDirectory = "/Web/Views/Page");
+builder.Services.AddRazorPages(options => options.RootDirectory = "/Views/Page");
 builder.Services.AddHttpClient("Api", client => client.BaseAddress = new Uri(builder.Configuration["ApiBaseUrl"]!));
 
 var app = builder.Build();
